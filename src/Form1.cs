@@ -871,6 +871,31 @@ namespace Dudnienie
 
         }
 
+        private void textBox_Leave(object sender, EventArgs e)
+        {
+            // Reads the range in the current culture, as the labels show numbers. An empty box, a
+            // non-number or equal ends (ex and ey divide by Xk - Xp and Yk - Yp) keep the range in
+            // force, and the boxes show it again.
+            double xp, xk, yp, yk;
+            if (double.TryParse(textBoxXp.Text, out xp) && double.TryParse(textBoxXk.Text, out xk)
+                && double.TryParse(textBoxYp.Text, out yp) && double.TryParse(textBoxYk.Text, out yk)
+                && xk != xp && yk != yp)
+            {
+                Xp = xp;
+                Xk = xk;
+                Yp = yp;
+                Yk = yk;
+            }
+            else
+            {
+                textBoxXp.Text = Xp.ToString();
+                textBoxXk.Text = Xk.ToString();
+                textBoxYp.Text = Yp.ToString();
+                textBoxYk.Text = Yk.ToString();
+            }
+            pictureBox1.Invalidate();
+        }
+
         private void textBox2_KeyDown(object sender, KeyEventArgs e)
         {
             // 13 is the key value of Enter, which applies the range without leaving the box.
