@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using Dudnienie;
 using Xunit;
 
 // Forms made on two threads at once crash Mono's Windows Forms now and then.
