@@ -812,6 +812,7 @@ namespace Dudnienie
                     g.DrawLine(pen, ex(x - dX), ey(yA), ex(x), ey(y1));
                 }
             }
+            pen.Dispose();
         }
 
         private void pictureBox1_Resize(object sender, EventArgs e)
@@ -910,6 +911,7 @@ namespace Dudnienie
             Form2 dlg2 = null;
             dlg2 = new Form2();
             dlg2.ShowDialog();
+            dlg2.Dispose();
         }
     }
 }
