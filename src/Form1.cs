@@ -772,26 +772,26 @@ namespace Dudnienie
             double dX = (Xk - Xp) / pictureBox1.Width;
             // The previous sample is seeded at Xp, so the first segment runs from the same y value
             // and every later segment joins the one before it.
-            double y1 = A1 * Module1.cos(W1 * Xp + F1);
+            double y1 = A1 * Math.Cos(W1 * Xp + F1);
             if (checkBoxSin1.Checked == prawda)
             {
                 for (double x = Xp; x < Xk; x = x + dX)
                 {
                     double yA = y1;
-                    y1 = A1 * Module1.cos(W1 * x + F1);
+                    y1 = A1 * Math.Cos(W1 * x + F1);
                     g.DrawLine(pen, ex(x - dX), ey(yA), ex(x), ey(y1));
                 }
             }
 
             pen.Width = (int)numericUpDownSin2.Value;
             pen.Color = panelSin2.BackColor;
-            y1 = A2 * Module1.cos(W2 * Xp + F2);
+            y1 = A2 * Math.Cos(W2 * Xp + F2);
             if (checkBoxSin2.Checked == prawda)
             {
                 for (double x = Xp; x < Xk; x = x + dX)
                 {
                     double yA = y1;
-                    y1 = A2 * Module1.cos(W2 * x + F2);
+                    y1 = A2 * Math.Cos(W2 * x + F2);
                     g.DrawLine(pen, ex(x - dX), ey(yA), ex(x), ey(y1));
                 }
             }
@@ -800,15 +800,15 @@ namespace Dudnienie
             pen.Color = panelSin12.BackColor;
             // The sum curve is seeded the same way as the single waves, using the value of both
             // terms at Xp.
-            y1 = A1 * Module1.cos(W1 * Xp + F1);
-            double y2 = A2 * Module1.cos(W2 * Xp + F2);
+            y1 = A1 * Math.Cos(W1 * Xp + F1);
+            double y2 = A2 * Math.Cos(W2 * Xp + F2);
             y1 = y1 + y2;
             if (checkBoxSin12.Checked == prawda)
             {
                 for (double x = Xp; x < Xk; x = x + dX)
                 {
                     double yA = y1;
-                    y1 = A1 * Module1.cos(W1 * x + F1) + A2 * Module1.cos(W2 * x + F2);
+                    y1 = A1 * Math.Cos(W1 * x + F1) + A2 * Math.Cos(W2 * x + F2);
                     g.DrawLine(pen, ex(x - dX), ey(yA), ex(x), ey(y1));
                 }
             }

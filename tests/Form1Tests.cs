@@ -118,7 +118,7 @@ namespace Dudnienie.Tests
         }
 
         [Fact]
-        public void Paint_DrawsTheTickedCurvesWithModule1Cos()
+        public void Paint_DrawsTheTickedCurves()
         {
             using (var form = Shown())
             {
