@@ -466,7 +466,7 @@ namespace Dudnienie
             this.textBoxXk.Size = new System.Drawing.Size(50, 20);
             this.textBoxXk.TabIndex = 1;
             this.textBoxXk.Text = "5";
-            this.textBoxXk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox2_KeyDown);
+            this.textBoxXk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxXk_KeyDown);
             this.textBoxXk.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // textBoxXp
@@ -476,7 +476,7 @@ namespace Dudnienie
             this.textBoxXp.Size = new System.Drawing.Size(50, 20);
             this.textBoxXp.TabIndex = 0;
             this.textBoxXp.Text = "-5";
-            this.textBoxXp.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBoxXp.TextChanged += new System.EventHandler(this.textBoxXp_TextChanged);
             this.textBoxXp.Leave += new System.EventHandler(this.textBox_Leave);
             // 
             // groupBox2
@@ -867,7 +867,7 @@ namespace Dudnienie
             pictureBox1.Invalidate();
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBoxXp_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -897,7 +897,7 @@ namespace Dudnienie
             pictureBox1.Invalidate();
         }
 
-        private void textBox2_KeyDown(object sender, KeyEventArgs e)
+        private void textBoxXk_KeyDown(object sender, KeyEventArgs e)
         {
             // 13 is the key value of Enter, which applies the range without leaving the box.
             if (e.KeyValue == 13)
