@@ -899,8 +899,8 @@ namespace Dudnienie
 
         private void textBoxXk_KeyDown(object sender, KeyEventArgs e)
         {
-            // 13 is the key value of Enter, which applies the range without leaving the box.
-            if (e.KeyValue == 13)
+            // Enter applies the range without leaving the box.
+            if (e.KeyCode == Keys.Enter)
             {
                 textBox_Leave(sender, new EventArgs());
             }
