@@ -677,29 +677,25 @@ namespace Dudnienie
             // Maps a plot x to a pixel column, with Xp at column 0 and Xk at column Width. For
             // example, with Xp = -1, Xk = 1 and Width = 400, x = 0.5 maps to 300. This requires Xk
             // != Xp.
-            int ex = (int)(((x - Xp) / (Xk - Xp)) * pictureBox1.Width);
-            return ex;
+            return (int)(((x - Xp) / (Xk - Xp)) * pictureBox1.Width);
         }
         private int ey(double y)
         {
             // The y axis is inverted because screen y grows downward, so Yk lands on row 0 and Yp
             // on row Height. For example, with Yp = -1, Yk = 1 and Height = 400, y = 0.5 maps to
             // 100.
-            int ey = (int)(((Yk - y) / (Yk - Yp)) * pictureBox1.Height);
-            return ey;
+            return (int)(((Yk - y) / (Yk - Yp)) * pictureBox1.Height);
         }
         private double rzx(double x)
         {
             // This is the inverse of ex, turning a pixel column back into plot x. Column 0 gives
             // Xp.
-            double rzx = Xp + (Xk - Xp) * x / pictureBox1.Width;
-            return rzx;
+            return Xp + (Xk - Xp) * x / pictureBox1.Width;
         }
         private double rzy(double y)
         {
             // This is the inverse of ey, so row 0 gives Yk and row Height gives Yp.
-            double rzy = Yk - (Yk - Yp) * y / pictureBox1.Height;
-            return rzy;
+            return Yk - (Yk - Yp) * y / pictureBox1.Height;
         }
 
         #endregion
@@ -716,12 +712,9 @@ namespace Dudnienie
             W2 = 9.80;
             F1 = 0.0;
             F2 = 0.0;
-            Color c = Color.Blue;
-            panelSin1.BackColor = c;
-            c = Color.Green;
-            panelSin2.BackColor = c;
-            c = Color.FromArgb(128, 0, 0);
-            panelSin12.BackColor = c;
+            panelSin1.BackColor = Color.Blue;
+            panelSin2.BackColor = Color.Green;
+            panelSin12.BackColor = Color.FromArgb(128, 0, 0);
 
             // Runs the same handler as leaving a range box, so start-up takes the same path as a
             // user edit.
@@ -744,22 +737,17 @@ namespace Dudnienie
             labelW1.Text = "W1 = " + W1.ToString("F2");
             labelW2.Text = "W2 = " + W2.ToString("F2");
             // The phase is converted back to degrees for display only.
-            double tmp = F1 * 180.0 / Math.PI;
-            labelF1.Text = "F1 = " + tmp.ToString("F0");
-            tmp = F2 * 180 / Math.PI;
-            labelF2.Text = "F2 = " + tmp.ToString("F0");
+            labelF1.Text = "F1 = " + (F1 * 180.0 / Math.PI).ToString("F0");
+            labelF2.Text = "F2 = " + (F2 * 180 / Math.PI).ToString("F0");
 
             pictureBox1.Invalidate();
         }
 
         private void pictureBox1_Paint(object sender, PaintEventArgs e)
         {
-            const bool prawda = true;
-            Pen pen = null;
-            Graphics g = null;
-            g = e.Graphics;
+            Graphics g = e.Graphics;
             g.Clear(Color.White);
-            pen = new Pen(Color.Black);
+            Pen pen = new Pen(Color.Black);
             pen.EndCap = System.Drawing.Drawing2D.LineCap.ArrowAnchor;
             g.DrawLine(pen, ex(Xp), ey(0), ex(Xk), ey(0));
             g.DrawLine(pen, ex(0), ey(Yp), ex(0), ey(Yk));
@@ -773,7 +761,7 @@ namespace Dudnienie
             // The previous sample is seeded at Xp, so the first segment runs from the same y value
             // and every later segment joins the one before it.
             double y1 = A1 * Math.Cos(W1 * Xp + F1);
-            if (checkBoxSin1.Checked == prawda)
+            if (checkBoxSin1.Checked)
             {
                 for (double x = Xp; x < Xk; x = x + dX)
                 {
@@ -786,7 +774,7 @@ namespace Dudnienie
             pen.Width = (int)numericUpDownSin2.Value;
             pen.Color = panelSin2.BackColor;
             y1 = A2 * Math.Cos(W2 * Xp + F2);
-            if (checkBoxSin2.Checked == prawda)
+            if (checkBoxSin2.Checked)
             {
                 for (double x = Xp; x < Xk; x = x + dX)
                 {
@@ -800,10 +788,8 @@ namespace Dudnienie
             pen.Color = panelSin12.BackColor;
             // The sum curve is seeded the same way as the single waves, using the value of both
             // terms at Xp.
-            y1 = A1 * Math.Cos(W1 * Xp + F1);
-            double y2 = A2 * Math.Cos(W2 * Xp + F2);
-            y1 = y1 + y2;
-            if (checkBoxSin12.Checked == prawda)
+            y1 = A1 * Math.Cos(W1 * Xp + F1) + A2 * Math.Cos(W2 * Xp + F2);
+            if (checkBoxSin12.Checked)
             {
                 for (double x = Xp; x < Xk; x = x + dX)
                 {
@@ -822,12 +808,8 @@ namespace Dudnienie
 
         private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
         {
-            int eX = e.X;
-            int eY = e.Y;
-            double rX = rzx(eX);
-            double rY = rzy(eY);
-            tLabelEkr.Text = "(x,y)ekr = (" + eX + "; " + eY + ")";
-            tLabelRzecz.Text = "(x,y)rzecz = (" + rX.ToString("F2") + "; " + rY.ToString("F2") + ")";
+            tLabelEkr.Text = "(x,y)ekr = (" + e.X + "; " + e.Y + ")";
+            tLabelRzecz.Text = "(x,y)rzecz = (" + rzx(e.X).ToString("F2") + "; " + rzy(e.Y).ToString("F2") + ")";
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
@@ -838,31 +820,26 @@ namespace Dudnienie
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            int v = hScrollBarF2.Value;
             // The phase wraps at the scroll bar Maximum of 360. For example, 357 + 3 = 360 % 360 =
             // 0, so the value stays within 0..357 in steps of 3 degrees and never gets set past
             // Maximum.
-            v = (v + 3) % hScrollBarF2.Maximum;
-            hScrollBarF2.Value = v;
+            hScrollBarF2.Value = (hScrollBarF2.Value + 3) % hScrollBarF2.Maximum;
             F2 = hScrollBarF2.Value * Math.PI / 180;
 
-            double tmp = F2 * 180 / Math.PI;
-            labelF2.Text = "F2 = " + tmp.ToString("F0");
+            labelF2.Text = "F2 = " + (F2 * 180 / Math.PI).ToString("F0");
             pictureBox1.Invalidate();
 
         }
 
         private void panel_Click(object sender, EventArgs e)
         {
-            Panel panel = null;
-            panel = (Panel)sender;
+            Panel panel = (Panel)sender;
             // Preselects the current colour in the dialog. The plot is redrawn even if the dialog
             // is cancelled.
             colorDialog1.Color = panel.BackColor;
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color color = colorDialog1.Color;
-                panel.BackColor = color;
+                panel.BackColor = colorDialog1.Color;
             }
             pictureBox1.Invalidate();
         }
@@ -908,8 +885,7 @@ namespace Dudnienie
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Form2 dlg2 = null;
-            dlg2 = new Form2();
+            Form2 dlg2 = new Form2();
             dlg2.ShowDialog();
             dlg2.Dispose();
         }
